@@ -222,16 +222,15 @@ namespace BenXi
                 return;
             }
             string file = File.ReadAllText(dlg.FileName);
-            // The header check compares the first four characters with kind, so it matches only
-            // when kind is exactly four characters long, as export writes it.
-            if (file.Substring(0, 4) != kind)
+            // The header is kind and its '#', as export writes them, compared by kind's own length.
+            if (!file.StartsWith(kind + "#", StringComparison.Ordinal))
             {
                 MessageBox.Show("接收的数据文件格式错误，请检查！");
                 return;
             }
-            // Drops the header and its '#' separator. If kind is four characters, "XXXX#a$1#b$2"
-            // becomes "a$1#b$2", which splits into "a$1" and "b$2".
-            file = file.Substring(5, file.Length - 5);
+            // Drops the header and its '#' separator, so "kind#a$1#b$2" becomes "a$1#b$2", which
+            // splits into "a$1" and "b$2".
+            file = file.Substring(kind.Length + 1, file.Length - kind.Length - 1);
             string[] values = file.Split('#');
             Share.openPriCn();
             Recordset re = new Recordset();

@@ -812,8 +812,8 @@ namespace BenXi
                         {
                             if (list2[l] == item)
                             {
-                                list4[list3.IndexOf(l + list[j] + 1)] = double.Parse(list4[list3.IndexOf(l + list[j] + 1)].ToString()) + double.Parse(dt.Rows[k][3].ToString());
-                                list6[list3.IndexOf(l + list[j] + 1)] = list6[list3.IndexOf(l + list[j] + 1)].ToString() + "、" + dt.Rows[k][1].ToString();
+                                list4[list3.Count - list2.Count + l] = double.Parse(list4[list3.Count - list2.Count + l].ToString()) + double.Parse(dt.Rows[k][3].ToString());
+                                list6[list3.Count - list2.Count + l] = list6[list3.Count - list2.Count + l].ToString() + "、" + dt.Rows[k][1].ToString();
                             }
                         }
 

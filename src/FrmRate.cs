@@ -84,7 +84,7 @@ namespace BenXi
             }
             lvalue = (lilv * beishu).ToString("0.00");
             lvalue = lvalue.Replace(".00", "");
-            if (lvalue.Contains(".") && lvalue.Substring(lvalue.Length - 2, 1) == "0")
+            if (lvalue.Contains(".") && lvalue.Substring(lvalue.Length - 1, 1) == "0")
             {
                 lvalue = lvalue.Substring(0, lvalue.Length - 1);
             }
