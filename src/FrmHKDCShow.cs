@@ -113,6 +113,26 @@ namespace BenXi
             // merge is undone.
             kind = strKind;
             InitializeComponent();
+            // Under Mono a press on a CheckOnClick item that has sub-items only opens them, and
+            // neither flips the check nor clicks; there the press flips and clicks, as .NET does.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                foreach (ToolStripDropDownItem menu in toolStrip1.Items)
+                {
+                    foreach (ToolStripItem item in menu.DropDownItems)
+                    {
+                        ToolStripMenuItem menuItem = item as ToolStripMenuItem;
+                        if (menuItem != null && menuItem.CheckOnClick && menuItem.HasDropDownItems)
+                        {
+                            menuItem.MouseDown += (sender, e) =>
+                            {
+                                menuItem.Checked = !menuItem.Checked;
+                                menuItem.PerformClick();
+                            };
+                        }
+                    }
+                }
+            }
         }
 
         private void FrmHKDCShow_Load(object sender, EventArgs e)
