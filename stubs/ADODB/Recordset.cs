@@ -91,7 +91,7 @@ namespace ADODB
             List<string> columns = new List<string>();
             foreach (KeyValuePair<string, object> change in changes)
             {
-                columns.Add("\"" + change.Key + "\"");
+                columns.Add(change.Key);
                 values.Add(change.Value);
             }
             if (adding)
@@ -101,7 +101,7 @@ namespace ADODB
                 {
                     marks += (i == 0 ? "@p" : ",@p") + i;
                 }
-                execute("insert into " + table + " (" + string.Join(",", columns) + ") values (" + marks + ")", values);
+                execute("insert into " + table + " (\"" + string.Join("\",\"", columns) + "\") values (" + marks + ")", values);
             }
             else if (values.Count > 0)
             {
@@ -109,8 +109,8 @@ namespace ADODB
                 string sets = "";
                 for (int i = 0; i < columns.Count; i++)
                 {
-                    sets += (i == 0 ? "" : ",") + columns[i] + "=@p" + i;
-                    row[names.IndexOf(columns[i].Trim('"')) + 1] = values[i];
+                    sets += (i == 0 ? "\"" : ",\"") + columns[i] + "\"=@p" + i;
+                    row[names.IndexOf(columns[i]) + 1] = values[i];
                 }
                 values.Add(row[0]);
                 execute("update " + table + " set " + sets + " where rowid=@p" + columns.Count, values);
