@@ -268,8 +268,9 @@ namespace BenXi
             {
                 var strAry = _rows.Split(new Char[] { '|' });
                 // The index string ends with "|", so the last split piece is empty and is skipped
-                // by starting at Length - 2.
-                for (int i = strAry.Length - 2; i >= 0; i--)
+                // by stopping at Length - 2. The indices run from the highest down, so each
+                // removal leaves the rows still to be removed where they were.
+                for (int i = 0; i <= strAry.Length - 2; i++)
                 {
                     dgRecord.Rows.RemoveAt(int.Parse(strAry[i]));
                 }

@@ -38,6 +38,8 @@ namespace BenXi
         private void loadData()
         {
             lstName.Items.Clear();
+            // The cleared list has nothing selected, so Load and Rename go off with it.
+            toolAllDeny_Click(null, null);
             Share.openPriCn();
             Recordset re = new Recordset();
             string strSql = "";

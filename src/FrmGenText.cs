@@ -195,9 +195,9 @@ namespace BenXi
                     myDcdata = "";
                 }
                 txtGen.Text = allDcdata;
-                // This counts pieces split at '\r', so text ending in "\r\n" counts one more than
-                // its paragraphs. Example: two paragraphs give 3.
-                tstatus.Text = "共生成【 " + (txtGen.Text.Split('\r')).Length + " 】行数据，共计【 " + txtGen.Text.Length + " 】字";
+                // Counts the pieces split at '\r', leaving out the line break that ends the text, so
+                // two paragraphs each ending in "\r\n" give 2.
+                tstatus.Text = "共生成【 " + (txtGen.Text.TrimEnd('\r', '\n').Split('\r')).Length + " 】行数据，共计【 " + txtGen.Text.Length + " 】字";
             }
         }
 

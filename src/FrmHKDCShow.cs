@@ -652,9 +652,8 @@ namespace BenXi
 
         private void 全选ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Shows every column, including 0, 17 and 18. The widths and the saved setting stay as
-            // they were until a later toggle calls SaveDCShowItemSetup. That next setDCGrid hides
-            // 17 and 18 again when BOverPay is false.
+            // Shows every column, then SaveDCShowItemSetup stores the choice, and its setDCGrid
+            // hides 17 and 18 again when BOverPay is false and shares the width.
             for (int i = 0; i < dgCal.Columns.Count; i++)
             {
                 dgCal.Columns[i].Visible = true;
@@ -676,6 +675,7 @@ namespace BenXi
             tbutItemshowDCABSBJ.Checked = true;
             tbutItemshowDCSTLLX.Checked = true;
             tbutItemshowDCSTLBJ.Checked = true;
+            SaveDCShowItemSetup();
         }
 
         /// <summary>

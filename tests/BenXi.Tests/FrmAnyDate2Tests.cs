@@ -118,6 +118,11 @@ namespace BenXi.Tests
             Assert.Equal(10, grid.Rows.Count);
             Assert.Equal("2013-11-19", cell(0, 1));
             Assert.Equal("1", cell(0, 0));
+            grid.ClearSelection();
+            grid.Rows[1].Selected = true;
+            grid.Rows[2].Selected = true;
+            Ui.Get<ToolStripMenuItem>(form, "删除选定数据ToolStripMenuItem").PerformClick();
+            Assert.Equal(new[] { "2013-11-19", "2017-12-29", "2018-2-15" }, grid.Rows.Cast<DataGridViewRow>().Take(3).Select(r => r.Cells[1].Value).ToArray());
         }
 
         [Fact]

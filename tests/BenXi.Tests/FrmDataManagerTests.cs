@@ -66,6 +66,11 @@ namespace BenXi.Tests
             Assert.True(Ui.Get<ToolStripButton>(form, "toolRename").Enabled);
             select("b1");
             Assert.False(Ui.Get<ToolStripButton>(form, "toolRename").Enabled);
+            click("toolAllDeny");
+            select("a2");
+            Ui.Get<ToolStripTextBox>(form, "toolSearchText").Text = "a";
+            Assert.False(Ui.Get<ToolStripButton>(form, "toolLoad").Enabled);
+            Assert.False(Ui.Get<ToolStripButton>(form, "toolRename").Enabled);
         }
 
         [Fact]

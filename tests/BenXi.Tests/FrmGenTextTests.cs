@@ -63,6 +63,7 @@ namespace BenXi.Tests
             Assert.Equal(2, Regex.Matches(all, "借款1000元").Count);
             Assert.Single(Regex.Matches(all, "借款200元"));
             Assert.Equal(5, all.Split('\n').Length - 1);
+            Assert.StartsWith("共生成【 5 】行数据", Ui.Get<ToolStripStatusLabel>(form, "tstatus").Text);
         }
 
         [Fact]

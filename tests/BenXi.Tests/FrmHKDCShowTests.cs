@@ -79,7 +79,11 @@ namespace BenXi.Tests
             Assert.False(grid.Columns[2].Visible);
             Assert.True(grid.Columns[3].Visible);
             click("全选ToolStripMenuItem");
-            Assert.True(grid.Columns.Cast<DataGridViewColumn>().All(c => c.Visible));
+            Assert.True(grid.Columns.Cast<DataGridViewColumn>().Take(17).All(c => c.Visible));
+            Assert.False(grid.Columns[17].Visible || grid.Columns[18].Visible);
+            Assert.Equal((grid.Width - 5) / 17, grid.Columns[1].Width);
+            open();
+            Assert.True(grid.Columns[2].Visible);
         }
 
         [Fact]
