@@ -11,6 +11,9 @@ namespace BenXi
         public FrmAnyDate2()
         {
             InitializeComponent();
+            // Mono lays the hosted rate box out 1 px wide; its designer width as the least keeps
+            // it there, as on Windows.
+            txtImprotLilv.TextBox.MinimumSize = new Size(100, 0);
         }
         private void setGridStyle()
         {

@@ -20,6 +20,19 @@ namespace BenXi
             // kind is set before the form loads. loadData, export and import all filter on it.
             kind = strKind;
             InitializeComponent();
+            // Under Mono the second press of a double-click toggles the name under it again, which
+            // Windows does not; there that press toggles it back, so the double-click loads it.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                lstName.MouseDown += (sender, e) =>
+                {
+                    int index = lstName.IndexFromPoint(e.Location);
+                    if (e.Clicks == 2 && index != -1)
+                    {
+                        lstName.SetSelected(index, !lstName.GetSelected(index));
+                    }
+                };
+            }
         }
         string kind = "";//标志性变量……
         #region SQL文本转义

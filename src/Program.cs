@@ -47,6 +47,7 @@ namespace BenXi
                 frm = new FrmHKDCShow(File.ReadAllText(args[1]));
             }
             frm.ShowDialog();
+            frm.Dispose();
             if (Share.StrTrans != "")
             {
                 Console.WriteLine(Share.StrTrans);

@@ -121,6 +121,7 @@ namespace BenXi.Tests
         {
             open();
             string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), "本金利息计算器导出文件.bxb");
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
             select("a1", "b1");
             Ui.Answer(Ui.Click("OK"));
             click("toolExport");
@@ -174,6 +175,27 @@ namespace BenXi.Tests
             Assert.Equal("内容2", Share.StrTrans);
             Assert.Equal("a2", Share.StrTrans2);
             Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void DoubleClickLoadsTheNameUnderIt()
+        {
+            open();
+            System.Drawing.Rectangle item = list.GetItemRectangle(1);
+            Ui.Call(list, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, item.X + 2, item.Y + 2, 0));
+            Ui.Call(list, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 2, item.X + 2, item.Y + 2, 0));
+            Ui.Answer(Ui.Click("OK"));
+            Ui.Call(list, "OnDoubleClick", EventArgs.Empty);
+            Assert.Equal("内容2", Share.StrTrans);
+            Assert.Equal("a2", Share.StrTrans2);
+        }
+
+        [Fact]
+        public void PressOnTheTopStripLeavesTheWindowOpen()
+        {
+            open();
+            Ui.Call(Ui.Get<ToolStrip>(form, "toolStrip2"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Assert.False(form.IsDisposed);
         }
 
         [Fact]

@@ -64,8 +64,10 @@ namespace BenXi.Tests
             File.WriteAllText(file, "@|1|1|2013-1-1|1000|4.35％|按年|365|1|先息后本|30天|0|0|0|0|0|0|1000");
             int rows = 0;
             bool overpay = false;
+            Form shown = null;
             Ui.Answer(f =>
             {
+                shown = f;
                 DataGridView grid = Ui.Get<DataGridView>(f, "dgCal");
                 rows = grid.Rows.Count;
                 overpay = grid.Columns[17].Visible;
@@ -75,6 +77,7 @@ namespace BenXi.Tests
             Assert.Equal(1, rows);
             Assert.True(overpay);
             Assert.Equal("", output);
+            Assert.True(shown.IsDisposed);
         }
     }
 }
