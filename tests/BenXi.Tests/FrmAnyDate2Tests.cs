@@ -51,6 +51,7 @@ namespace BenXi.Tests
             Assert.Equal("12345000", cell(0, 2));
             Assert.Equal(1, Ui.Get<ToolStripComboBox>(form, "cobLilv").SelectedIndex);
             Assert.Equal("5", Ui.Get<ToolStripTextBox>(form, "txtImprotLilv").Text);
+            Assert.Equal(100, Ui.Get<ToolStripTextBox>(form, "txtImprotLilv").Width);
         }
 
         [Fact]
