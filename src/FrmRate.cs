@@ -30,8 +30,9 @@ namespace BenXi
             DateTime td = dtpAssistLpr.Value;
             txtAssistLpr.Text = Convert.ToString(ClassCal.LowestRate1year(td));
             // Setting txtAssistLpr and txtCalGetLpr also fires their TextChanged handlers, so the
-            // converted value is already updated before this switch runs.
-            txtCalGetLpr.Text = lilvValue(float.Parse(txtAssistLpr.Text), float.Parse(txtGetLilvBeishu.Text));
+            // converted value is already updated before this switch runs. An empty or invalid
+            // multiplier makes the product "0", as its own handler does.
+            txtCalGetLpr.Text = Share.IsNumeric(txtGetLilvBeishu.Text) ? lilvValue(float.Parse(txtAssistLpr.Text), float.Parse(txtGetLilvBeishu.Text)) : "0";
             switch (cobAssistLprKind.SelectedIndex)
             {
                 case 0:
@@ -109,7 +110,8 @@ namespace BenXi
                 return;
             }
             labLprAssistTip.Visible = false;
-            if (txtGetLilvBeishu.Text == "")
+            // An empty or invalid multiplier has already set the product to "0".
+            if (txtGetLilvBeishu.Text == "" || !reg.IsMatch(txtGetLilvBeishu.Text))
             {
                 return;
             }
@@ -279,7 +281,8 @@ namespace BenXi
                 txtCalGetLpr.Text = "0";
                 return;
             }
-            if (txtAssistLpr.Text == "")
+            // An invalid LPR shows its own tip and leaves the product as it is.
+            if (txtAssistLpr.Text == "" || !reg.IsMatch(txtAssistLpr.Text))
             {
                 return;
             }

@@ -57,11 +57,23 @@ namespace BenXi.Tests
             Assert.Equal("*选择日期早于LPR公布之日", tip.Text);
             Assert.True(tip.Visible);
             Assert.Equal("", Ui.Get<TextBox>(form, "txtAssistLpr").Text);
-            Ui.Get<TextBox>(form, "txtAssistLpr").Text = "3.a";
+            TextBox lpr = Ui.Get<TextBox>(form, "txtAssistLpr");
+            ComboBox multiplier = Ui.Get<ComboBox>(form, "txtGetLilvBeishu");
+            TextBox product = Ui.Get<TextBox>(form, "txtCalGetLpr");
+            lpr.Text = "3.a";
             Assert.Equal("LPR值只能包含数字与小数点！", tip.Text);
-            Ui.Get<ComboBox>(form, "txtGetLilvBeishu").Text = "x";
+            multiplier.Text = "2";
+            Assert.Equal("", product.Text);
+            multiplier.Text = "x";
             Assert.Equal("倍数栏只能包含数字与小数点！", tip.Text);
-            Assert.Equal("0", Ui.Get<TextBox>(form, "txtCalGetLpr").Text);
+            Assert.Equal("0", product.Text);
+            // Beside a malformed or empty multiplier, a new LPR or date leaves the product 0.
+            lpr.Text = "3.5";
+            Assert.Equal("0", product.Text);
+            multiplier.Text = "";
+            Ui.Get<DateTimePicker>(form, "dtpAssistLpr").Value = new DateTime(2024, 11, 1);
+            Assert.Equal("3.1", lpr.Text);
+            Assert.Equal("0", product.Text);
         }
 
         [Fact]
