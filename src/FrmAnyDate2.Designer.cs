@@ -208,7 +208,7 @@ namespace BenXi
             this.dgRecord.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgRecord.Location = new System.Drawing.Point(0, 50);
             this.dgRecord.Margin = new System.Windows.Forms.Padding(2);
-            this.dgRecord.MultiSelect = false;
+            this.dgRecord.MultiSelect = true;
             this.dgRecord.Name = "dgRecord";
             this.dgRecord.ReadOnly = true;
             this.dgRecord.RowHeadersVisible = false;

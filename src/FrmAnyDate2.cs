@@ -55,7 +55,7 @@ namespace BenXi
             }
             #region 检验输入的利率是否合理
 
-            Regex reg = new Regex(@"\d+\.?\d*");
+            Regex reg = new Regex(@"^\d+\.?\d*$");
             bool _isfind = (reg.IsMatch(txtImprotLilv.Text));
             if (_isfind == false)
             {
@@ -120,11 +120,15 @@ namespace BenXi
                     if (dgRecord.Rows[dgRecord.Rows.Count - 1].Cells[2].Value.ToString().Contains("万"))
                     {
                         // A 万 amount is scaled to yuan, e.g. "170万" becomes 1700000.
-                        dgRecord.Rows[dgRecord.Rows.Count - 1].Cells[2].Value = (float.Parse(dgRecord.Rows[dgRecord.Rows.Count - 1].Cells[2].Value.ToString().Replace("万", "")) * 10000).ToString();
+                        dgRecord.Rows[dgRecord.Rows.Count - 1].Cells[2].Value = (double.Parse(dgRecord.Rows[dgRecord.Rows.Count - 1].Cells[2].Value.ToString().Replace("万", "")) * 10000).ToString();
                     }
-                    // float.ToString switches to exponent form beyond seven significant digits,
-                    // e.g. 1234.5万 gives "1.2345E+07", so such strings go through
-                    // ClassCal.ChangeData2D.
+                    if (dgRecord.Rows[dgRecord.Rows.Count - 1].Cells[2].Value.ToString().Contains("亿"))
+                    {
+                        // A 亿 amount is scaled to yuan too, e.g. "1.5亿" becomes 150000000.
+                        dgRecord.Rows[dgRecord.Rows.Count - 1].Cells[2].Value = (double.Parse(dgRecord.Rows[dgRecord.Rows.Count - 1].Cells[2].Value.ToString().Replace("亿", "")) * 100000000).ToString();
+                    }
+                    // double.ToString switches to exponent form beyond fifteen significant digits,
+                    // so such strings go through ClassCal.ChangeData2D.
                     if (dgRecord.Rows[dgRecord.Rows.Count - 1].Cells[2].Value.ToString().Contains("E"))
                     {
                         dgRecord.Rows[dgRecord.Rows.Count - 1].Cells[2].Value = ClassCal.ChangeData2D(dgRecord.Rows[dgRecord.Rows.Count - 1].Cells[2].Value.ToString());
@@ -172,11 +176,13 @@ namespace BenXi
                     {
                         cobLilv.SelectedIndex = 2;
                     }
-                    // A monthly rate given in percent is converted to per mille, because the
-                    // monthly unit shown is ‰, e.g. 月利率0.5% becomes 5.
-                    if (_tmp.Contains("％") && _tmp.Contains("月利率"))
+                    // A rate given in another unit than the one shown for its kind (yearly ％, monthly
+                    // ‰, daily ‱, the order of cobLilv) is converted to it, e.g. 月利率0.5% becomes 5
+                    // and 日利率0.05% becomes 5.
+                    int _unit = "％‰‱".IndexOf(_tmp.Substring(_tmp.Length - 1));
+                    if (_unit != cobLilv.SelectedIndex)
                     {
-                        txtImprotLilv.Text = (float.Parse(_tmp.Replace("月利率", "").Replace("％", "")) * 10).ToString().Replace("年利率", "").Replace("月利率", "").Replace("日利率", "").Replace("％", "").Replace("‰", "").Replace("‱", "");
+                        txtImprotLilv.Text = (double.Parse(_tmp.Replace("年利率", "").Replace("月利率", "").Replace("日利率", "").Replace("％", "").Replace("‰", "").Replace("‱", "")) * Math.Pow(10, cobLilv.SelectedIndex - _unit)).ToString().Replace("年利率", "").Replace("月利率", "").Replace("日利率", "").Replace("％", "").Replace("‰", "").Replace("‱", "");
                     }
                     else
                     {
@@ -291,7 +297,7 @@ namespace BenXi
                 return;
             }
             //检验输入的值是否合理
-            string _re = @"([0-9]*[1-9][0-9]*$)|([0-9]{1,}[.][0-9]*$)";//正则匹配非负整数或者正小数
+            string _re = @"(^[0-9]*[1-9][0-9]*$)|(^[0-9]{1,}[.][0-9]*$)";//正则匹配非负整数或者正小数
             Regex reg = new Regex(_re);
             bool _isfind = (reg.IsMatch(_str));
             if (_isfind == false)
@@ -319,6 +325,7 @@ namespace BenXi
             Share.StrTrans = "";
             FrmDate _tmp = new FrmDate();
             _tmp.ShowDialog();
+            _tmp.Dispose();
             if (Share.StrTrans == "")
             {
                 return;

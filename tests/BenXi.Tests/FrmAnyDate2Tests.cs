@@ -52,6 +52,13 @@ namespace BenXi.Tests
             Assert.Equal(1, Ui.Get<ToolStripComboBox>(form, "cobLilv").SelectedIndex);
             Assert.Equal("5", Ui.Get<ToolStripTextBox>(form, "txtImprotLilv").Text);
             Assert.Equal(100, Ui.Get<ToolStripTextBox>(form, "txtImprotLilv").Width);
+
+            // 亿 is scaled like 万, without rounding, and a daily rate in percent becomes ‱.
+            parse("2013年7月3日借款1.5亿元，2013年11月19日借款1234.5678万元，日利率0.05%");
+            Assert.Equal("150000000", cell(0, 2));
+            Assert.Equal("12345678", cell(1, 2));
+            Assert.Equal(2, Ui.Get<ToolStripComboBox>(form, "cobLilv").SelectedIndex);
+            Assert.Equal("5", Ui.Get<ToolStripTextBox>(form, "txtImprotLilv").Text);
         }
 
         [Fact]
@@ -75,6 +82,11 @@ namespace BenXi.Tests
             Ui.Get<ToolStripMenuItem>(form, "修改本金ToolStripMenuItem").PerformClick();
             Assert.Equal("1700000", cell(1, 2));
             Assert.Equal("500.5", cell(2, 2));
+            // Ctrl+A selects every row, as the batch edit's tip asks for several.
+            Ui.Call(grid, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Control | Keys.A));
+            Ui.Answer(Ui.Click("OK", "600"));
+            Ui.Get<ToolStripMenuItem>(form, "修改本金ToolStripMenuItem").PerformClick();
+            Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("600", r.Cells[2].Value));
         }
 
         [Fact]
