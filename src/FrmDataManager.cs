@@ -143,8 +143,8 @@ namespace BenXi
             strSql = "select * from 计算数据 where 数据类型='" + sqlText(kind) + "' and 数据名称='" + sqlText(newName) + "'";
             re.Open(strSql, Share.Pricn, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockOptimistic, 1);
             // Deleting the record that already has the new name keeps names unique within this
-            // kind after the rename.
-            if (re.RecordCount > 0)
+            // kind after the rename. The selected record itself, renamed to its own name, stays.
+            if (re.RecordCount > 0 && newName != lstName.SelectedItem.ToString())
             {
                 dr = MessageBox.Show("存在同名数据文件，是否覆盖？覆盖后原数据将无法找回！！！", "提示", MessageBoxButtons.YesNo);
                 if (dr == DialogResult.No)
@@ -247,14 +247,20 @@ namespace BenXi
             // splits into "a$1" and "b$2".
             file = file.Substring(kind.Length + 1, file.Length - kind.Length - 1);
             string[] values = file.Split('#');
+            // Each entry is name$content, as export writes it; a file with an entry without '$'
+            // is refused before anything is stored.
+            if (Array.Exists(values, value => !value.Contains("$")))
+            {
+                MessageBox.Show("接收的数据文件格式错误，请检查！");
+                return;
+            }
             Share.openPriCn();
             Recordset re = new Recordset();
             string strSql = "";
             string[] tmpStr = new string[2];
             for (int i = 0; i < values.Length; i++)
             {
-                // tmpStr[0] is the record name and tmpStr[1] its content. An entry without '$' has
-                // no second element.
+                // tmpStr[0] is the record name and tmpStr[1] its content.
                 tmpStr = values[i].ToString().Split('$');
                 strSql = "select * from 计算数据 where 数据类型='"+ sqlText(kind) + "' and 数据名称='" + sqlText(tmpStr[0]) + "'";
                 re.Open(strSql, Share.Pricn, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockOptimistic, 1);

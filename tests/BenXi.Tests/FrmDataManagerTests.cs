@@ -111,6 +111,12 @@ namespace BenXi.Tests
             click("toolRename");
             Assert.Equal("内容1", Share.getDate("b1", Kind));
             Assert.Equal(new[] { "a2", "b1" }, names().OrderBy(n => n).ToArray());
+            // Its own name is no other record to overwrite.
+            select("b1");
+            Ui.Answer(Ui.Click("OK", "b1"), Ui.Click("OK"));
+            click("toolRename");
+            Assert.Equal("数据已经重新命名！", Ui.Messages[1]);
+            Assert.Equal("内容1", Share.getDate("b1", Kind));
             Ui.Answer(Ui.Click("Cancel"), Ui.Click("OK"));
             click("toolRename");
             Assert.Equal("数据名称不得为空！", Ui.Messages[1]);
@@ -155,6 +161,11 @@ namespace BenXi.Tests
             Assert.Equal("接收的数据文件必须为.bxb文件！", Ui.Messages[1]);
             file = Path.Combine(Path.GetTempPath(), "其他.bxb");
             File.WriteAllText(file, "还款抵充文本模板#新的$新内容");
+            Ui.Answer(Ui.Click("Open", file), Ui.Click("OK"));
+            click("toolImport");
+            Assert.Equal("接收的数据文件格式错误，请检查！", Ui.Messages[1]);
+            // An entry without '$' is not what export writes.
+            File.WriteAllText(file, Kind + "#新的$新内容#坏的");
             Ui.Answer(Ui.Click("Open", file), Ui.Click("OK"));
             click("toolImport");
             Assert.Equal("接收的数据文件格式错误，请检查！", Ui.Messages[1]);
