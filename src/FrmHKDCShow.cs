@@ -787,8 +787,9 @@ namespace BenXi
         }
 
         /// <summary>
-        /// Groups the loan rows that lie between two repayment rows and share the same values in
-        /// columns 2 and 4 to 8 (date, rate, term method, base and both priorities). Each group
+        /// Groups the loan rows that lie between two repayment rows (or after the last one) and
+        /// share the same values in columns 2 and 4 to 8 (date, rate, term method, base and both
+        /// priorities). Each group
         /// becomes one row: amounts are summed, IDs are joined with "、", and the other cells come
         /// from the group's first row. Each repayment row follows its group unchanged. For example,
         /// loans (ID 3, 1000) and (ID 5, 500) with equal keys, followed by repayment R, become (ID
@@ -811,6 +812,9 @@ namespace BenXi
                     list.Add(i);
                 }
             }
+            // The row count closes the last segment, so the loans after the last repayment (or
+            // all of them, without one) are merged and kept too.
+            list.Add(dgCal.Rows.Count);
 
             // The grid is copied before it is cleared, because the merged rows are rebuilt from
             // this copy.
@@ -844,6 +848,12 @@ namespace BenXi
                     list4.Add(double.Parse(dt.Rows[k][3].ToString()));
                     list6.Add(dt.Rows[k][1].ToString());
                     list2.Add(item);
+                }
+
+                // The closing row count is no row, so the last segment ends without a repayment.
+                if (list[j + 1] == dt.Rows.Count)
+                {
+                    break;
                 }
 
                 list3.Add(list[j + 1]);

@@ -23,9 +23,9 @@ namespace BenXi.Tests
             + row("4", "2013-2-1", "1000") + row("5", "2013-6-1", "-500", "50", "50", "450", "3550")
             + row("1", "2013-1-1", "1000") + row("6", "2013-9-1", "-300", "20", "20", "280", "3270");
 
-        private void open()
+        private void open(string text = null)
         {
-            form = Show(new FrmHKDCShow(Text));
+            form = Show(new FrmHKDCShow(text ?? Text));
             grid = Ui.Get<DataGridView>(form, "dgCal");
         }
 
@@ -105,6 +105,11 @@ namespace BenXi.Tests
             Assert.Equal(new[] { "2000", "2000", "-500", "1000", "-300" }, column(3));
             press("tbutItemshowDCHeBing");
             Assert.Equal(new[] { "1", "2", "3", "4", "5", "1", "6" }, column(1));
+            // Loans after the last repayment are merged and kept too.
+            open(Text + row("7", "2013-10-1", "100") + row("8", "2013-10-1", "200"));
+            press("tbutItemshowDCHeBing");
+            Assert.Equal(new[] { "1、2", "3、4", "5", "1", "6", "7、8" }, column(1));
+            Assert.Equal("300", column(3)[5]);
         }
 
         [Fact]
