@@ -789,9 +789,9 @@ namespace BenXi
         /// <summary>
         /// Groups the loan rows that lie between two repayment rows (or after the last one) and
         /// share the same values in columns 2 and 4 to 8 (date, rate, term method, base and both
-        /// priorities). Each group
-        /// becomes one row: amounts are summed, IDs are joined with "、", and the other cells come
-        /// from the group's first row. Each repayment row follows its group unchanged. For example,
+        /// priorities). Each group becomes one row: amounts are summed, IDs are joined with "、",
+        /// and the other cells come from the group's first row. Each repayment row follows its
+        /// group unchanged. For example,
         /// loans (ID 3, 1000) and (ID 5, 500) with equal keys, followed by repayment R, become (ID
         /// "3、5", 1500) and then R.
         /// </summary>

@@ -30,8 +30,8 @@ namespace BenXi
             DateTime td = dtpAssistLpr.Value;
             txtAssistLpr.Text = Convert.ToString(ClassCal.LowestRate1year(td));
             // Setting txtAssistLpr and txtCalGetLpr also fires their TextChanged handlers, so the
-            // converted value is already updated before this switch runs. An empty or invalid
-            // multiplier makes the product "0", as its own handler does.
+            // converted value is already updated before this switch runs. A multiplier that is
+            // empty or not a number (Share.IsNumeric) makes the product "0".
             txtCalGetLpr.Text = Share.IsNumeric(txtGetLilvBeishu.Text) ? lilvValue(float.Parse(txtAssistLpr.Text), float.Parse(txtGetLilvBeishu.Text)) : "0";
             switch (cobAssistLprKind.SelectedIndex)
             {
