@@ -145,24 +145,22 @@ namespace BenXi
 
         private void loadData()
         {
-            string d = kind;
             // kind holds records separated by '@', and the part before the first '@' is skipped.
             // Inside each record, fields are separated by '|' and the first field is skipped too.
             // Field i of a record goes into column i-1, so "x@a|1|5@b|2|-3" gives two rows, with
             // row 0 holding "1" and "5" in columns 0 and 1.
-            string[] c1 = d.Split('@');
+            string[] records = kind.Split('@');
             dgCal.Rows.Clear();
             // Rows.Add(count) needs a positive count, so kind must contain at least one '@'.
-            dgCal.Rows.Add(c1.Length - 1);
-            for (int j = 1; j < c1.Length; j++)
+            dgCal.Rows.Add(records.Length - 1);
+            for (int j = 1; j < records.Length; j++)
             {
-                string d2 = c1[j];
-                string[] array = d2.Split('|');
+                string[] fields = records[j].Split('|');
                 // getAllStatus later parses columns 1, 3, 10 and 13 to 16 of every row, with
                 // column 1 read as an int. Each record must supply those fields as numbers.
-                for (int i = 1; i < array.Length; i++)
+                for (int i = 1; i < fields.Length; i++)
                 {
-                    dgCal.Rows[j - 1].Cells[i - 1].Value = array[i];
+                    dgCal.Rows[j - 1].Cells[i - 1].Value = fields[i];
                 }
             }
             getAllStatus();
@@ -183,21 +181,21 @@ namespace BenXi
                 dgCal.Columns[17].Visible = true;
                 dgCal.Columns[18].Visible = true;
             }
-            int c = 0;
+            int hiddenCount = 0;
             for (int i = 0; i < dgCal.Columns.Count; i++)
             {
                 if (!dgCal.Columns[i].Visible)
                 {
-                    c++;
+                    hiddenCount++;
                 }
             }
             // Every column gets an equal share of the grid width after a 5-pixel margin. For
             // example, width 1072 with 15 visible columns gives (1072-5)/15 = 71. Hidden columns
             // receive that width too.
-            int num = (dgCal.Width - 5) / (dgCal.Columns.Count - c);
+            int width = (dgCal.Width - 5) / (dgCal.Columns.Count - hiddenCount);
             for (int i = 0; i < dgCal.Columns.Count; i++)
             {
-                dgCal.Columns[i].Width = num;
+                dgCal.Columns[i].Width = width;
             }
 
             for (int i = 0; i < dgCal.Rows.Count; i++)
@@ -205,8 +203,7 @@ namespace BenXi
                 // Rows with no value in column 1 keep their colour and only get the height.
                 if (dgCal.Rows[i].Cells[1].Value != null)
                 {
-                    bool flag = DCCode.chkNewCal(dgCal, i, 1);
-                    if (flag)
+                    if (DCCode.chkNewCal(dgCal, i, 1))
                     {
                         dgCal.Rows[i].DefaultCellStyle.BackColor = Color.White;
                     }
@@ -249,24 +246,24 @@ namespace BenXi
                 return;
             }
 
-            double num = 0.0;
-            double num2 = 0.0;
-            double num3 = 0.0;
-            double num4 = 0.0;
-            double num5 = 0.0;
-            double num6 = 0.0;
-            double num7 = 0.0;
+            double sumJK = 0.0;
+            double sumHK = 0.0;
+            double sumNewLX = 0.0;
+            double sumDCLX = 0.0;
+            double sumDCBJ = 0.0;
+            double stlLX = 0.0;
+            double stlBJ = 0.0;
 
-            List<int> list = new List<int>();
+            List<int> loanIds = new List<int>();
             for (int i = 0; i < dgCal.Rows.Count; i++)
             {
                 // A positive amount is a loan. It is added only the first time its ID appears in
                 // column 1, so a loan spread over several rows counts once. For example, (ID 3,
                 // 1000), (ID 3, 1000) and (ID 4, 500) total 1500.
-                if (double.Parse(dgCal.Rows[i].Cells[3].Value.ToString()) > 0.0 && !list.Contains(int.Parse(dgCal.Rows[i].Cells[1].Value.ToString())))
+                if (double.Parse(dgCal.Rows[i].Cells[3].Value.ToString()) > 0.0 && !loanIds.Contains(int.Parse(dgCal.Rows[i].Cells[1].Value.ToString())))
                 {
-                    list.Add(int.Parse(dgCal.Rows[i].Cells[1].Value.ToString()));
-                    num += double.Parse(dgCal.Rows[i].Cells[3].Value.ToString());
+                    loanIds.Add(int.Parse(dgCal.Rows[i].Cells[1].Value.ToString()));
+                    sumJK += double.Parse(dgCal.Rows[i].Cells[3].Value.ToString());
                 }
 
                 // Zero counts as a repayment here. The minus sign is stripped so absolute values
@@ -274,29 +271,29 @@ namespace BenXi
                 // these rows only.
                 if (double.Parse(dgCal.Rows[i].Cells[3].Value.ToString()) <= 0.0)
                 {
-                    num2 += double.Parse(dgCal.Rows[i].Cells[3].Value.ToString().Replace("-", ""));
-                    num3 += double.Parse(dgCal.Rows[i].Cells[10].Value.ToString());
-                    num4 += double.Parse(dgCal.Rows[i].Cells[13].Value.ToString());
-                    num5 += double.Parse(dgCal.Rows[i].Cells[14].Value.ToString());
+                    sumHK += double.Parse(dgCal.Rows[i].Cells[3].Value.ToString().Replace("-", ""));
+                    sumNewLX += double.Parse(dgCal.Rows[i].Cells[10].Value.ToString());
+                    sumDCLX += double.Parse(dgCal.Rows[i].Cells[13].Value.ToString());
+                    sumDCBJ += double.Parse(dgCal.Rows[i].Cells[14].Value.ToString());
                 }
             }
 
-            num = Math.Round(num, 2);
-            num2 = Math.Round(num2, 2);
-            num3 = Math.Round(num3, 2);
-            num5 = Math.Round(num5, 2);
-            num4 = Math.Round(num4, 2);
+            sumJK = Math.Round(sumJK, 2);
+            sumHK = Math.Round(sumHK, 2);
+            sumNewLX = Math.Round(sumNewLX, 2);
+            sumDCBJ = Math.Round(sumDCBJ, 2);
+            sumDCLX = Math.Round(sumDCLX, 2);
             // Still-owed interest and principal are running balances, so they are read from the
             // last row rather than summed.
-            num6 = Math.Round(double.Parse(dgCal.Rows[dgCal.Rows.Count - 1].Cells[15].Value.ToString()), 2);
-            num7 = Math.Round(double.Parse(dgCal.Rows[dgCal.Rows.Count - 1].Cells[16].Value.ToString()), 2);
-            statusDCSumJK.Text = num.ToString();
-            statusDCSumHK.Text = num2.ToString();
-            statusDCSumNewLX.Text = num3.ToString();
-            statusDCSumDCLX.Text = num4.ToString();
-            statusDCSumDCBJ.Text = num5.ToString();
-            statusDCSumSTLLX.Text = num6.ToString();
-            statusDCSumSTLBJ.Text = num7.ToString();
+            stlLX = Math.Round(double.Parse(dgCal.Rows[dgCal.Rows.Count - 1].Cells[15].Value.ToString()), 2);
+            stlBJ = Math.Round(double.Parse(dgCal.Rows[dgCal.Rows.Count - 1].Cells[16].Value.ToString()), 2);
+            statusDCSumJK.Text = sumJK.ToString();
+            statusDCSumHK.Text = sumHK.ToString();
+            statusDCSumNewLX.Text = sumNewLX.ToString();
+            statusDCSumDCLX.Text = sumDCLX.ToString();
+            statusDCSumDCBJ.Text = sumDCBJ.ToString();
+            statusDCSumSTLLX.Text = stlLX.ToString();
+            statusDCSumSTLBJ.Text = stlBJ.ToString();
             statusDCCountJK.Text = DCCode.sumDCVal(dgCal, 3, "借款个数");
             statusDCCountHK.Text = DCCode.sumDCVal(dgCal, 3, "还款个数");
             // The label turns red unless its text contains "核对正确".
@@ -686,51 +683,50 @@ namespace BenXi
         private void SaveDCShowItemSetup()
         {
             setDCGrid();
-            string text = "";
-            text = tbutItemshowDCIDNum.CheckState.ToString();
-            text = text + "|" + tbutItemshowDCDate.CheckState;
-            text = text + "|" + tbutItemshowDCValue.CheckState;
-            text = text + "|" + tbutItemshowDCRate.CheckState;
-            text = text + "|" + tbutItemshowDCQX.CheckState;
-            text = text + "|" + tbutItemshowDCBS.CheckState;
-            text = text + "|" + tbutItemshowDCZWP.CheckState;
-            text = text + "|" + tbutItemshowDCBXP.CheckState;
-            text = text + "|" + tbutItemshowDCZQ.CheckState;
-            text = text + "|" + tbutItemshowDCLX.CheckState;
-            text = text + "|" + tbutItemshowDCbfLX.CheckState;
-            text = text + "|" + tbutItemshowDCbfBJ.CheckState;
-            text = text + "|" + tbutItemshowDCABSLX.CheckState;
-            text = text + "|" + tbutItemshowDCABSBJ.CheckState;
-            text = text + "|" + tbutItemshowDCSTLLX.CheckState;
-            text = text + "|" + tbutItemshowDCSTLBJ.CheckState;
+            string setup = tbutItemshowDCIDNum.CheckState.ToString();
+            setup = setup + "|" + tbutItemshowDCDate.CheckState;
+            setup = setup + "|" + tbutItemshowDCValue.CheckState;
+            setup = setup + "|" + tbutItemshowDCRate.CheckState;
+            setup = setup + "|" + tbutItemshowDCQX.CheckState;
+            setup = setup + "|" + tbutItemshowDCBS.CheckState;
+            setup = setup + "|" + tbutItemshowDCZWP.CheckState;
+            setup = setup + "|" + tbutItemshowDCBXP.CheckState;
+            setup = setup + "|" + tbutItemshowDCZQ.CheckState;
+            setup = setup + "|" + tbutItemshowDCLX.CheckState;
+            setup = setup + "|" + tbutItemshowDCbfLX.CheckState;
+            setup = setup + "|" + tbutItemshowDCbfBJ.CheckState;
+            setup = setup + "|" + tbutItemshowDCABSLX.CheckState;
+            setup = setup + "|" + tbutItemshowDCABSBJ.CheckState;
+            setup = setup + "|" + tbutItemshowDCSTLLX.CheckState;
+            setup = setup + "|" + tbutItemshowDCSTLBJ.CheckState;
             // "Unchecked" holds no "Checked" with a capital C, so the first Replace leaves it for
             // the second.
-            text = text.Replace("Checked", "true").Replace("Unchecked", "false");
-            Share.modifySetupDate("抵充显示设置", text);
+            setup = setup.Replace("Checked", "true").Replace("Unchecked", "false");
+            Share.modifySetupDate("抵充显示设置", setup);
         }
 
         private void LoadDCShowItemSetup()
         {
-            // The stored value must hold at least sixteen '|'-separated booleans, with array[k]
+            // The stored value must hold at least sixteen '|'-separated booleans, with flags[k]
             // driving column k+1. Columns 0, 17 and 18 are not part of the setting.
             string setupDate = Share.getSetupDate("抵充显示设置");
-            string[] array = setupDate.Split('|');
-            dgCal.Columns[1].Visible = bool.Parse(array[0]);
-            dgCal.Columns[2].Visible = bool.Parse(array[1]);
-            dgCal.Columns[3].Visible = bool.Parse(array[2]);
-            dgCal.Columns[4].Visible = bool.Parse(array[3]);
-            dgCal.Columns[5].Visible = bool.Parse(array[4]);
-            dgCal.Columns[6].Visible = bool.Parse(array[5]);
-            dgCal.Columns[7].Visible = bool.Parse(array[6]);
-            dgCal.Columns[8].Visible = bool.Parse(array[7]);
-            dgCal.Columns[9].Visible = bool.Parse(array[8]);
-            dgCal.Columns[10].Visible = bool.Parse(array[9]);
-            dgCal.Columns[11].Visible = bool.Parse(array[10]);
-            dgCal.Columns[12].Visible = bool.Parse(array[11]);
-            dgCal.Columns[13].Visible = bool.Parse(array[12]);
-            dgCal.Columns[14].Visible = bool.Parse(array[13]);
-            dgCal.Columns[15].Visible = bool.Parse(array[14]);
-            dgCal.Columns[16].Visible = bool.Parse(array[15]);
+            string[] flags = setupDate.Split('|');
+            dgCal.Columns[1].Visible = bool.Parse(flags[0]);
+            dgCal.Columns[2].Visible = bool.Parse(flags[1]);
+            dgCal.Columns[3].Visible = bool.Parse(flags[2]);
+            dgCal.Columns[4].Visible = bool.Parse(flags[3]);
+            dgCal.Columns[5].Visible = bool.Parse(flags[4]);
+            dgCal.Columns[6].Visible = bool.Parse(flags[5]);
+            dgCal.Columns[7].Visible = bool.Parse(flags[6]);
+            dgCal.Columns[8].Visible = bool.Parse(flags[7]);
+            dgCal.Columns[9].Visible = bool.Parse(flags[8]);
+            dgCal.Columns[10].Visible = bool.Parse(flags[9]);
+            dgCal.Columns[11].Visible = bool.Parse(flags[10]);
+            dgCal.Columns[12].Visible = bool.Parse(flags[11]);
+            dgCal.Columns[13].Visible = bool.Parse(flags[12]);
+            dgCal.Columns[14].Visible = bool.Parse(flags[13]);
+            dgCal.Columns[15].Visible = bool.Parse(flags[14]);
+            dgCal.Columns[16].Visible = bool.Parse(flags[15]);
         }
 
         /// <summary>
@@ -791,9 +787,8 @@ namespace BenXi
         /// share the same values in columns 2 and 4 to 8 (date, rate, term method, base and both
         /// priorities). Each group becomes one row: amounts are summed, IDs are joined with "、",
         /// and the other cells come from the group's first row. Each repayment row follows its
-        /// group unchanged. For example,
-        /// loans (ID 3, 1000) and (ID 5, 500) with equal keys, followed by repayment R, become (ID
-        /// "3、5", 1500) and then R.
+        /// group unchanged. For example, loans (ID 3, 1000) and (ID 5, 500) with equal keys,
+        /// followed by repayment R, become (ID "3、5", 1500) and then R.
         /// </summary>
         private void 合并同类行()
         {
@@ -802,75 +797,75 @@ namespace BenXi
                 return;
             }
 
-            List<int> list = new List<int>();
+            List<int> hkRows = new List<int>();
             // -1 marks the start, so the first segment begins at row 0.
-            list.Add(-1);
+            hkRows.Add(-1);
             for (int i = 0; i < dgCal.Rows.Count; i++)
             {
                 if (double.Parse(dgCal.Rows[i].Cells[3].Value.ToString()) <= 0.0)
                 {
-                    list.Add(i);
+                    hkRows.Add(i);
                 }
             }
             // The row count closes the last segment, so the loans after the last repayment (or
             // all of them, without one) are merged and kept too.
-            list.Add(dgCal.Rows.Count);
+            hkRows.Add(dgCal.Rows.Count);
 
             // The grid is copied before it is cleared, because the merged rows are rebuilt from
             // this copy.
             DataTable dt = Share.cloneDGV2Table(dgCal);
             dgCal.Rows.Clear();
-            List<string> list2 = new List<string>();
-            List<int> list3 = new List<int>();
-            List<double> list4 = new List<double>();
-            List<string> list6 = new List<string>();
-            string item = "";
-            for (int j = 0; j < list.Count - 1; j++)
+            List<string> keys = new List<string>();
+            List<int> sourceRows = new List<int>();
+            List<double> amounts = new List<double>();
+            List<string> ids = new List<string>();
+            string key = "";
+            for (int j = 0; j < hkRows.Count - 1; j++)
             {
-                for (int k = list[j] + 1; k < list[j + 1]; k++)
+                for (int k = hkRows[j] + 1; k < hkRows[j + 1]; k++)
                 {
-                    item = dt.Rows[k][2].ToString() + dt.Rows[k][4] + dt.Rows[k][5] + dt.Rows[k][6] + dt.Rows[k][7] + dt.Rows[k][8];
-                    if (list2.Contains(item))
+                    key = dt.Rows[k][2].ToString() + dt.Rows[k][4] + dt.Rows[k][5] + dt.Rows[k][6] + dt.Rows[k][7] + dt.Rows[k][8];
+                    if (keys.Contains(key))
                     {
-                        for (int l = 0; l < list2.Count; l++)
+                        for (int l = 0; l < keys.Count; l++)
                         {
-                            if (list2[l] == item)
+                            if (keys[l] == key)
                             {
-                                list4[list3.Count - list2.Count + l] = double.Parse(list4[list3.Count - list2.Count + l].ToString()) + double.Parse(dt.Rows[k][3].ToString());
-                                list6[list3.Count - list2.Count + l] = list6[list3.Count - list2.Count + l].ToString() + "、" + dt.Rows[k][1].ToString();
+                                amounts[sourceRows.Count - keys.Count + l] = amounts[sourceRows.Count - keys.Count + l] + double.Parse(dt.Rows[k][3].ToString());
+                                ids[sourceRows.Count - keys.Count + l] = ids[sourceRows.Count - keys.Count + l] + "、" + dt.Rows[k][1].ToString();
                             }
                         }
 
                         continue;
                     }
 
-                    list3.Add(k);
-                    list4.Add(double.Parse(dt.Rows[k][3].ToString()));
-                    list6.Add(dt.Rows[k][1].ToString());
-                    list2.Add(item);
+                    sourceRows.Add(k);
+                    amounts.Add(double.Parse(dt.Rows[k][3].ToString()));
+                    ids.Add(dt.Rows[k][1].ToString());
+                    keys.Add(key);
                 }
 
                 // The closing row count is no row, so the last segment ends without a repayment.
-                if (list[j + 1] == dt.Rows.Count)
+                if (hkRows[j + 1] == dt.Rows.Count)
                 {
                     break;
                 }
 
-                list3.Add(list[j + 1]);
-                list4.Add(double.Parse(dt.Rows[list[j + 1]][3].ToString()));
-                list6.Add(dt.Rows[list[j + 1]][1].ToString());
+                sourceRows.Add(hkRows[j + 1]);
+                amounts.Add(double.Parse(dt.Rows[hkRows[j + 1]][3].ToString()));
+                ids.Add(dt.Rows[hkRows[j + 1]][1].ToString());
                 // Keys are cleared at each repayment, so loans are never merged across one.
-                list2.Clear();
+                keys.Clear();
             }
 
-            for (int j = 0; j < list3.Count; j++)
+            for (int j = 0; j < sourceRows.Count; j++)
             {
                 dgCal.Rows.Add(1);
                 for (int k = 0; k < dt.Columns.Count; k++)
                 {
-                    dgCal.Rows[j].Cells[k].Value = dt.Rows[list3[j]][k];
-                    dgCal.Rows[j].Cells[3].Value = list4[j];
-                    dgCal.Rows[j].Cells[1].Value = list6[j];
+                    dgCal.Rows[j].Cells[k].Value = dt.Rows[sourceRows[j]][k];
+                    dgCal.Rows[j].Cells[3].Value = amounts[j];
+                    dgCal.Rows[j].Cells[1].Value = ids[j];
                 }
 
                 setDCGrid();
