@@ -37,8 +37,6 @@ namespace BenXi
                 dgRecord.Rows[i].Height = 30;
                 // Rows are renumbered after every add, delete or toggle, so No. always runs 1..n.
                 dgRecord.Rows[i].Cells[0].Value = i + 1;
-                dgRecord.Rows[i].Height = 30;
-                dgRecord.Rows[i].Cells[0].Value = i + 1;
             }
         }
         private void tbutExport2Cal_Click(object sender, EventArgs e)
@@ -182,7 +180,7 @@ namespace BenXi
                     int _unit = "％‰‱".IndexOf(_tmp.Substring(_tmp.Length - 1));
                     if (_unit != cobLilv.SelectedIndex)
                     {
-                        txtImprotLilv.Text = (double.Parse(_tmp.Replace("年利率", "").Replace("月利率", "").Replace("日利率", "").Replace("％", "").Replace("‰", "").Replace("‱", "")) * Math.Pow(10, cobLilv.SelectedIndex - _unit)).ToString().Replace("年利率", "").Replace("月利率", "").Replace("日利率", "").Replace("％", "").Replace("‰", "").Replace("‱", "");
+                        txtImprotLilv.Text = (double.Parse(_tmp.Replace("年利率", "").Replace("月利率", "").Replace("日利率", "").Replace("％", "").Replace("‰", "").Replace("‱", "")) * Math.Pow(10, cobLilv.SelectedIndex - _unit)).ToString();
                     }
                     else
                     {
