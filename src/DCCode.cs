@@ -68,13 +68,13 @@ namespace BenXi
         //按还款批次编号：第一次还款及其之前的行为1，第二次还款及其之前的行为2……
         public static void fillHKNum(DataGridView dgv)
         {
-            int num = 1;
+            int hkNum = 1;
             for (int i = 0; i < dgv.Rows.Count; i++)
             {
-                dgv.Rows[i].Cells[0].Value = num;
+                dgv.Rows[i].Cells[0].Value = hkNum;
                 if (checkHK(dgv, i))
                 {
-                    num++;
+                    hkNum++;
                 }
             }
         }

@@ -253,12 +253,10 @@ namespace BenXi
             string strMoban="";
             if (strKind == "本息累加")
             {
-                Share.getSetupDate("累加文本默认模板");
                 txtMoban.Text = Share.getSetupDate("累加文本默认模板");
             }
             else
             {
-                Share.getSetupDate("抵充文本默认模板");
                 strMoban = Share.getSetupDate("抵充文本默认模板");
                 string[] arrMoban = strMoban.Split('`');
                 // If the stored value does not split into exactly two parts, the built-in
