@@ -178,13 +178,14 @@ namespace BenXi
                     // ‰, daily ‱, the order of cobLilv) is converted to it, e.g. 月利率0.5% becomes 5
                     // and 日利率0.05% becomes 5.
                     int _unit = "％‰‱".IndexOf(_tmp.Substring(_tmp.Length - 1));
+                    string _value = _tmp.Replace("年利率", "").Replace("月利率", "").Replace("日利率", "").Replace("％", "").Replace("‰", "").Replace("‱", "");
                     if (_unit != cobLilv.SelectedIndex)
                     {
-                        txtImprotLilv.Text = (double.Parse(_tmp.Replace("年利率", "").Replace("月利率", "").Replace("日利率", "").Replace("％", "").Replace("‰", "").Replace("‱", "")) * Math.Pow(10, cobLilv.SelectedIndex - _unit)).ToString();
+                        txtImprotLilv.Text = (double.Parse(_value) * Math.Pow(10, cobLilv.SelectedIndex - _unit)).ToString();
                     }
                     else
                     {
-                        txtImprotLilv.Text = _tmp.Replace("年利率", "").Replace("月利率", "").Replace("日利率", "").Replace("％", "").Replace("‰", "").Replace("‱", "");
+                        txtImprotLilv.Text = _value;
                     }
 
                     // Only the first rate found in the text is used.
